@@ -226,6 +226,14 @@ public class Medecin {
 [global::System.Diagnostics.DebuggerStepThroughAttribute()]
 [global::System.ComponentModel.DesignerCategoryAttribute("code")]
 [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+public class Caisse {
+}
+
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+[global::System.SerializableAttribute()]
+[global::System.Diagnostics.DebuggerStepThroughAttribute()]
+[global::System.ComponentModel.DesignerCategoryAttribute("code")]
+[global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
 [global::System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
 public class NewDataSet {
     
