@@ -45,5 +45,12 @@ namespace Consulteur_Plus.Tests
         public void MiseAJourLecteur_PrecedentRendCancel() {
             Assert.Equal(DialogResult.Cancel, CliquerDansDialogue(new FormMiseAJourLecteur(new AppConfig()), "buttonPrecedent"));
         }
+
+        [Fact]
+        public void MiseAJourLecteur_SuivantMetAJourLeLecteurEtRendOK() {
+            AppConfig appConfig = new AppConfig();
+            appConfig.Lecteur_NumeroDePort = "COM3";
+            Assert.Equal(DialogResult.OK, CliquerDansDialogue(new FormMiseAJourLecteur(appConfig), "buttonSuivant"));
+        }
     }
 }

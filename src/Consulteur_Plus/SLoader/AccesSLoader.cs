@@ -12,7 +12,7 @@ namespace Consulteur_Plus.SLoader
 		/// <summary>
 		/// Répertoire relatif du SLoader
 		/// </summary>
-		private const string rdpSLoader = ".\\SLoader\\";
+		private const string rdpSLoader = ".\\SLoader";
 		/// <summary>
 		/// Nom de l'exécutable du SLoader
 		/// </summary>

@@ -1,0 +1,26 @@
+using Consulteur_Plus.SLoader;
+using Xunit;
+
+namespace Consulteur_Plus.Tests
+{
+    /// <summary>
+    /// Le dossier SLoader posé à côté des tests tient le remplaçant de stubs/SLoader et LECT0250.SLoader.
+    /// </summary>
+    public class AccesSLoaderTests
+    {
+        [Fact]
+        public void Init_LitLaVersionDuFichierEtNeedsUpdateLaCompare() {
+            Assert.True(AccesSLoader.Init());
+            Assert.Equal(250u, AccesSLoader.MostRecentVersion);
+            Assert.True(AccesSLoader.NeedsUpdate("0100"));
+            Assert.False(AccesSLoader.NeedsUpdate(250u));
+        }
+
+        [Fact]
+        public void UpdateLecteur_RendLeCodeDeSortieDuSLoader() {
+            Assert.True(AccesSLoader.UpdateLecteur("3"));
+            Assert.False(AccesSLoader.UpdateLecteur("3 4"));
+            Assert.False(AccesSLoader.UpdateLecteur(""));
+        }
+    }
+}
