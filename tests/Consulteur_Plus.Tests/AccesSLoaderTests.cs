@@ -1,3 +1,4 @@
+using System.IO;
 using Consulteur_Plus.SLoader;
 using Xunit;
 
@@ -14,6 +15,17 @@ namespace Consulteur_Plus.Tests
             Assert.Equal(250u, AccesSLoader.MostRecentVersion);
             Assert.True(AccesSLoader.NeedsUpdate("0100"));
             Assert.False(AccesSLoader.NeedsUpdate(250u));
+
+            // Plusieurs versions dans le dossier : la plus haute compte, pas la première listée.
+            File.WriteAllText("SLoader/LECT0100.SLoader", "");
+            File.WriteAllText("SLoader/LECT0300.SLoader", "");
+            try {
+                Assert.True(AccesSLoader.Init());
+                Assert.Equal(300u, AccesSLoader.MostRecentVersion);
+            } finally {
+                File.Delete("SLoader/LECT0100.SLoader");
+                File.Delete("SLoader/LECT0300.SLoader");
+            }
         }
 
         [Fact]

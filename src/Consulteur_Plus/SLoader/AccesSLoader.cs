@@ -104,11 +104,14 @@ namespace Consulteur_Plus.SLoader
 			try
 			{
 				files = Directory.GetFileSystemEntries(rdpSLoader, "*.SLoader");
-				// Only the first matching file is read, in the order the file system returns; the
-				// version is the four characters from index 4 of its name without extension,
-				// parsed as an unsigned decimal. A name shorter than eight characters, no match,
-				// or a non-numeric slice throws and falls into the catch.
-				return uint.Parse(Path.GetFileNameWithoutExtension(files[0]).Substring(4, 4));
+				// Every matching file is read and the highest version kept; the version is the four
+				// characters from index 4 of its name without extension, parsed as an unsigned
+				// decimal. A name shorter than eight characters, no match, or a non-numeric slice
+				// throws and falls into the catch.
+				uint version = uint.Parse(Path.GetFileNameWithoutExtension(files[0]).Substring(4, 4));
+				foreach (string file in files)
+					version = Math.Max(version, uint.Parse(Path.GetFileNameWithoutExtension(file).Substring(4, 4)));
+				return version;
 			}
 			catch
 			{
