@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 
 namespace Consulteur_Plus.SLoader
 {
@@ -108,10 +109,7 @@ namespace Consulteur_Plus.SLoader
 				// characters from index 4 of its name without extension, parsed as an unsigned
 				// decimal. A name shorter than eight characters, no match, or a non-numeric slice
 				// throws and falls into the catch.
-				uint version = uint.Parse(Path.GetFileNameWithoutExtension(files[0]).Substring(4, 4));
-				foreach (string file in files)
-					version = Math.Max(version, uint.Parse(Path.GetFileNameWithoutExtension(file).Substring(4, 4)));
-				return version;
+				return files.Max(file => uint.Parse(Path.GetFileNameWithoutExtension(file).Substring(4, 4)));
 			}
 			catch
 			{
