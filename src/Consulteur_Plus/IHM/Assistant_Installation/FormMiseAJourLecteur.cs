@@ -14,7 +14,7 @@ namespace Consulteur_Plus.IHM.Assistant_Installation
         private IContainer components;
         private AppConfig currentAppConfig;
         private GroupBox groupBox;
-        private Label label1;
+        private Label labelTitre;
         private Label labelMessage;
         private PictureBox pictureBoxWarning;
 
@@ -64,7 +64,7 @@ namespace Consulteur_Plus.IHM.Assistant_Installation
             this.buttonPrecedent = new Button();
             this.groupBox = new GroupBox();
             this.pictureBoxWarning = new PictureBox();
-            this.label1 = new Label();
+            this.labelTitre = new Label();
             this.buttonAnnuler = new Button();
             this.labelMessage = new Label();
             this.groupBox.SuspendLayout();
@@ -88,7 +88,7 @@ namespace Consulteur_Plus.IHM.Assistant_Installation
             this.buttonPrecedent.Click += new EventHandler(this.buttonPrecedent_Click);
             this.groupBox.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left) | (AnchorStyles.Top | AnchorStyles.Right);
             this.groupBox.Controls.Add(this.pictureBoxWarning);
-            this.groupBox.Controls.Add(this.label1);
+            this.groupBox.Controls.Add(this.labelTitre);
             this.groupBox.Controls.Add(this.buttonAnnuler);
             this.groupBox.Controls.Add(this.buttonSuivant);
             this.groupBox.Controls.Add(this.buttonPrecedent);
@@ -103,13 +103,13 @@ namespace Consulteur_Plus.IHM.Assistant_Installation
             this.pictureBoxWarning.Size = new Size(0x20, 0x20);
             this.pictureBoxWarning.TabIndex = 4;
             this.pictureBoxWarning.TabStop = false;
-            this.label1.AutoSize = true;
-            this.label1.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.label1.Location = new Point(13, 0x10);
-            this.label1.Name = "label1";
-            this.label1.Size = new Size(0x1b4, 13);
-            this.label1.TabIndex = 3;
-            this.label1.Text = "Une mise à jour de l'application du lecteur Consulteur PLUS est nécessaire.";
+            this.labelTitre.AutoSize = true;
+            this.labelTitre.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
+            this.labelTitre.Location = new Point(13, 0x10);
+            this.labelTitre.Name = "labelTitre";
+            this.labelTitre.Size = new Size(0x1b4, 13);
+            this.labelTitre.TabIndex = 3;
+            this.labelTitre.Text = "Une mise à jour de l'application du lecteur Consulteur PLUS est nécessaire.";
             this.buttonAnnuler.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.buttonAnnuler.Location = new Point(0x17f, 0x74);
             this.buttonAnnuler.Name = "buttonAnnuler";
